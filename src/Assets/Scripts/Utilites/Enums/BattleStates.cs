@@ -1,0 +1,9 @@
+public enum BattleStates {
+ START,
+ PLAYERTURN,
+ ENEMYTURN,
+ WIN,
+ LOSS,
+ FLEE,
+ WAIT
+}

@@ -1,0 +1,7 @@
+public enum CharacterState{
+    STANDING,
+    WALKING, 
+    RUNNING,
+    JUMPING,
+    FALLING
+}

@@ -1,0 +1,10 @@
+public enum Elements {
+    NONE,
+    FIRE,
+    WATER,
+    EARTH,
+    ELECTRIC,
+    WIND,
+    LIGHT,
+    DARK
+}

@@ -1,0 +1,6 @@
+public enum EnemyState{
+    INITALIZING,
+    MOVING,
+    CHASING,
+    RETURNING
+}

@@ -1,0 +1,7 @@
+public enum EquipmentWeight{
+    MAGIC,
+    LIGHT,
+    MEDIUM,
+    HEAVY,
+    VERY_HEAVY
+}

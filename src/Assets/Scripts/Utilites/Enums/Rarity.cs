@@ -1,0 +1,6 @@
+public enum Rarity{
+    COMMON,
+    UNCOMMON, 
+    RARE,
+    LEGENDARY
+}

@@ -1,0 +1,10 @@
+public enum Status{
+    Poisoned, 
+    Paralyzed,
+    Bleeding,
+    Vulnerable,
+    Berserk,
+    Afraid,
+    Defending,
+    Death,
+}
